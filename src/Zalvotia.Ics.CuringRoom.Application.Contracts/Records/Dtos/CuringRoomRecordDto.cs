@@ -1,0 +1,19 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.CuringRoom.Records.Dtos;
+
+[Serializable]
+public class CuringRoomRecordDto : EntityDto<Guid>
+{
+    public DateTime ServerTime { get; set; }
+    public DateTime ClientTime { get; set; }
+    public Guid ClientId { get; set; }
+    public string DeviceNo { get; set; }
+    public string NodeNo { get; set; }
+    public double Temperature { get; set; }
+    public double Humidity { get; set; }
+    public double Voltage { get; set; }
+    public int Rssi { get; set; }
+    public string ClientName { get; set; }
+}
