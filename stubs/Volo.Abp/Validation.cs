@@ -1,0 +1,7 @@
+// Stand-in for the ABP Framework (Volo.Abp), which no registry here serves: only what this module calls.
+namespace Volo.Abp.Validation.StringValues;
+
+public class ToggleStringValueType
+{
+
+}
