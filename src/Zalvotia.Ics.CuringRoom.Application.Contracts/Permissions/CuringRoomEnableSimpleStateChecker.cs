@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.Authorization.Permissions;
-using Volo.Abp.DependencyInjection;
 using Volo.Abp.Features;
 using Volo.Abp.SimpleStateChecking;
 

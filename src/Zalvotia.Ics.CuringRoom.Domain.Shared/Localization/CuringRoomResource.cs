@@ -1,0 +1,9 @@
+using Volo.Abp.Localization;
+
+namespace Zalvotia.Ics.CuringRoom.Localization;
+
+[LocalizationResourceName("CuringRoom")]
+public class CuringRoomResource
+{
+
+}
