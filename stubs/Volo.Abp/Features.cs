@@ -1,5 +1,7 @@
-// Stand-in for the ABP Framework (Volo.Abp), which no registry here serves: only what this module calls.
+// Stand-in for the ABP Framework (Volo.Abp), which is not served here.
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
@@ -27,22 +29,51 @@ public interface IFeatureChecker
     Task<bool> IsEnabledAsync(string name);
 }
 
+public class FeatureDefinitionContext : IFeatureDefinitionContext
+{
+    public List<FeatureGroupDefinition> Groups { get; } = new();
+
+    public FeatureGroupDefinition AddGroup(string name, LocalizableString displayName = null)
+    {
+        var group = new FeatureGroupDefinition { Name = name, DisplayName = displayName };
+        Groups.Add(group);
+        return group;
+    }
+}
+
+public class FeatureChecker : IFeatureChecker
+{
+    private readonly FeatureDefinitionContext _definitions;
+
+    public Dictionary<string, string> Values { get; } = new();
+
+    public FeatureChecker(FeatureDefinitionContext definitions)
+    {
+        _definitions = definitions;
+    }
+
+    public Task<bool> IsEnabledAsync(string name)
+    {
+        var feature = _definitions.Groups.SelectMany(group => group.Features).FirstOrDefault(f => f.Name == name)
+            ?? throw new InvalidOperationException("Undefined feature: " + name);
+        var value = Values.TryGetValue(name, out var setValue) ? setValue : feature.DefaultValue;
+        return Task.FromResult(string.Equals(value, "true", StringComparison.OrdinalIgnoreCase));
+    }
+}
+
 public class FeatureGroupDefinition
 {
-    public string Name { get; }
-    public LocalizableString DisplayName { get; }
+    public string Name { get; set; }
+    public LocalizableString DisplayName { get; set; }
     public List<FeatureDefinition> Features { get; } = new();
-
-    public FeatureGroupDefinition(string name, LocalizableString displayName)
-    {
-        Name = name;
-        DisplayName = displayName;
-    }
 
     public FeatureDefinition AddFeature(string name, string defaultValue = null, LocalizableString displayName = null,
         ToggleStringValueType valueType = null)
     {
-        var feature = new FeatureDefinition(name, defaultValue, displayName, valueType);
+        var feature = new FeatureDefinition
+        {
+            Name = name, DefaultValue = defaultValue, DisplayName = displayName, ValueType = valueType
+        };
         Features.Add(feature);
         return feature;
     }
@@ -50,17 +81,8 @@ public class FeatureGroupDefinition
 
 public class FeatureDefinition
 {
-    public string Name { get; }
-    public string DefaultValue { get; }
-    public LocalizableString DisplayName { get; }
-    public ToggleStringValueType ValueType { get; }
-
-    public FeatureDefinition(string name, string defaultValue, LocalizableString displayName,
-        ToggleStringValueType valueType)
-    {
-        Name = name;
-        DefaultValue = defaultValue;
-        DisplayName = displayName;
-        ValueType = valueType;
-    }
+    public string Name { get; set; }
+    public string DefaultValue { get; set; }
+    public LocalizableString DisplayName { get; set; }
+    public ToggleStringValueType ValueType { get; set; }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the ABP Framework (Volo.Abp), which no registry here serves: only what this module calls.
+// Stand-in for the ABP Framework (Volo.Abp), which is not served here.
 using System.Collections.Generic;
 using System.Linq;
 using Volo.Abp.Localization;
@@ -22,21 +22,30 @@ public interface IPermissionDefinitionContext
     PermissionGroupDefinition GetGroup(string name);
 }
 
+public class PermissionDefinitionContext : IPermissionDefinitionContext
+{
+    public Dictionary<string, PermissionGroupDefinition> Groups { get; } = new();
+
+    public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName = null)
+    {
+        return Groups[name] = new PermissionGroupDefinition { Name = name, DisplayName = displayName };
+    }
+
+    public PermissionGroupDefinition GetGroup(string name)
+    {
+        return Groups[name];
+    }
+}
+
 public class PermissionGroupDefinition
 {
-    public string Name { get; }
-    public LocalizableString DisplayName { get; }
+    public string Name { get; set; }
+    public LocalizableString DisplayName { get; set; }
     public List<PermissionDefinition> Permissions { get; } = new();
-
-    public PermissionGroupDefinition(string name, LocalizableString displayName)
-    {
-        Name = name;
-        DisplayName = displayName;
-    }
 
     public PermissionDefinition AddPermission(string name, LocalizableString displayName = null)
     {
-        var permission = new PermissionDefinition(name, displayName);
+        var permission = new PermissionDefinition { Name = name, DisplayName = displayName };
         Permissions.Add(permission);
         return permission;
     }
@@ -47,22 +56,16 @@ public class PermissionGroupDefinition
     }
 }
 
-public class PermissionDefinition
+public class PermissionDefinition : IHasSimpleStateCheckers<PermissionDefinition>
 {
-    public string Name { get; }
-    public LocalizableString DisplayName { get; }
+    public string Name { get; set; }
+    public LocalizableString DisplayName { get; set; }
     public List<PermissionDefinition> Children { get; } = new();
     public List<ISimpleStateChecker<PermissionDefinition>> StateCheckers { get; } = new();
 
-    public PermissionDefinition(string name, LocalizableString displayName)
-    {
-        Name = name;
-        DisplayName = displayName;
-    }
-
     public PermissionDefinition AddChild(string name, LocalizableString displayName = null)
     {
-        var child = new PermissionDefinition(name, displayName);
+        var child = new PermissionDefinition { Name = name, DisplayName = displayName };
         Children.Add(child);
         return child;
     }

@@ -1,5 +1,6 @@
-// Stand-in for the ABP Framework (Volo.Abp), which no registry here serves: only what this module calls.
+// Stand-in for the ABP Framework (Volo.Abp), which is not served here.
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 
 namespace Volo.Abp.SimpleStateChecking;
@@ -18,5 +19,33 @@ public class SimpleStateCheckerContext<TState>
     {
         ServiceProvider = serviceProvider;
         State = state;
+    }
+}
+
+public interface IHasSimpleStateCheckers<TState>
+{
+    List<ISimpleStateChecker<TState>> StateCheckers { get; }
+}
+
+public class SimpleStateCheckerManager<TState> where TState : IHasSimpleStateCheckers<TState>
+{
+    private readonly IServiceProvider _serviceProvider;
+
+    public SimpleStateCheckerManager(IServiceProvider serviceProvider)
+    {
+        _serviceProvider = serviceProvider;
+    }
+
+    public async Task<bool> IsEnabledAsync(TState state)
+    {
+        var context = new SimpleStateCheckerContext<TState>(_serviceProvider, state);
+        foreach (var checker in state.StateCheckers)
+        {
+            if (!await checker.IsEnabledAsync(context))
+            {
+                return false;
+            }
+        }
+        return true;
     }
 }

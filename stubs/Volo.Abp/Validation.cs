@@ -1,4 +1,4 @@
-// Stand-in for the ABP Framework (Volo.Abp), which no registry here serves: only what this module calls.
+// Stand-in for the ABP Framework (Volo.Abp), which is not served here.
 namespace Volo.Abp.Validation.StringValues;
 
 public class ToggleStringValueType
