@@ -1,5 +1,7 @@
 // Stand-in for the ABP Framework (Volo.Abp), which is not served here.
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text.Json;
@@ -8,6 +10,8 @@ namespace Volo.Abp.Localization;
 
 public class LocalizableString
 {
+    private static readonly ConcurrentDictionary<Type, Dictionary<string, string>> Texts = new();
+
     public Type ResourceType { get; }
     public string Name { get; }
 
@@ -24,12 +28,17 @@ public class LocalizableString
 
     public string Localize()
     {
-        var resourceName = ResourceType.GetCustomAttribute<LocalizationResourceNameAttribute>().Name;
-        var assembly = ResourceType.Assembly;
+        return Texts.GetOrAdd(ResourceType, ReadTexts).TryGetValue(Name, out var text) ? text : Name;
+    }
+
+    private static Dictionary<string, string> ReadTexts(Type resourceType)
+    {
+        var resourceName = resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>().Name;
+        var assembly = resourceType.Assembly;
         var file = assembly.GetManifestResourceNames().Single(n => n.EndsWith("." + resourceName + ".en.json"));
         using var stream = assembly.GetManifestResourceStream(file);
         using var json = JsonDocument.Parse(stream);
-        return json.RootElement.GetProperty("texts").TryGetProperty(Name, out var text) ? text.GetString() : Name;
+        return json.RootElement.GetProperty("texts").Deserialize<Dictionary<string, string>>();
     }
 }
 
