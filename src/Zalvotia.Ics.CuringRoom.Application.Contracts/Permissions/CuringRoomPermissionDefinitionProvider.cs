@@ -1,3 +1,4 @@
+using Zalvotia.Ics.CuringRoom.Features;
 using Zalvotia.Ics.CuringRoom.Localization;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
@@ -8,7 +9,7 @@ public class CuringRoomPermissionDefinitionProvider : PermissionDefinitionProvid
 {
     public override void PostDefine(IPermissionDefinitionContext context)
     {
-        var checker = new CuringRoomEnableSimpleStateChecker("Ics.CuringRoom.EnableModule");
+        var checker = new CuringRoomEnableSimpleStateChecker(CuringRoomFeatures.EnableModule);
         var permissions = context.GetGroup(CuringRoomPermissions.GroupName).GetPermissionsWithChildren();
         foreach (var permissionDefinition in permissions)
         {
